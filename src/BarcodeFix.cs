@@ -33,17 +33,17 @@ static class BarcodeFix
 
         // A set, so a decal found under several prefabs, or under a path listed twice, is rotated
         // only once.
-        HashSet<Decal> userBodyDecals = new();
+        HashSet<Decal> decals = new();
 
         foreach (string asset in _assets)
         {
             // Prefabs that are not loaded yet are skipped without error.
             if (AssetAPI.TryGetLoadedAsset(asset, 
-                out GameObject latexAsset))
-                userBodyDecals.UnionWith(latexAsset.GetComponentsInChildren<Decal>());
+                out GameObject prefab))
+                decals.UnionWith(prefab.GetComponentsInChildren<Decal>());
         }
 
-        foreach (var decal in userBodyDecals)
+        foreach (var decal in decals)
         {
             decal.transform.rotation = Quaternion.identity;
         }
