@@ -21,7 +21,7 @@ static class BarcodeFix
     /// Wrapped so an exception here is logged instead of aborting level building.
     /// </summary>
     [HarmonyWrapSafe]
-    [HarmonyPriority(300)]
+    [HarmonyPriority(Priority.LowerThanNormal)]
     [HarmonyPrefix]
     [HarmonyPatch(typeof(LG_LoadComplexDataSetResourcesJob), nameof(LG_LoadComplexDataSetResourcesJob.Build))]
     private static void RotateBloodsplatterDecals(LG_LoadComplexDataSetResourcesJob __instance)
