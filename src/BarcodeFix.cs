@@ -38,8 +38,7 @@ static class BarcodeFix
         foreach (string asset in _assets)
         {
             // Prefabs that are not loaded yet are skipped without error.
-            if (AssetAPI.TryGetLoadedAsset(asset, 
-                out GameObject prefab))
+            if (AssetAPI.TryGetLoadedAsset(asset, out GameObject prefab))
                 decals.UnionWith(prefab.GetComponentsInChildren<Decal>());
         }
 
