@@ -9,7 +9,7 @@ namespace RespawnSackBarcodeFix;
 [HarmonyPatch]
 static class BarcodeFix
 {
-    private static readonly string[] _assets = new string[4]
+    private static readonly string[] _assets = new string[]
     {
         @"Assets/AssetPrefabs/Characters/Enemies/Respawner/respawner_small_01.prefab",
         @"Assets/AssetPrefabs/Characters/Enemies/Respawner/respawner_womb_litter_01.prefab",
